@@ -313,23 +313,23 @@ namespace GalbeNex.Business.Enums
         MarkerOpcLifeAlmostOver = 1111,
         //有机感光导体寿命过期
         MarkerOpcLifeOver = 1112,
-        //墨盒像素导管坏了，不能用了
-        MarkerDeveloperAlmostEmpty = 1113,
         //墨盒环境几乎为空
-        MarkerDeveloperEmpty = 1114,
+        MarkerDeveloperAlmostEmpty = 1113,
         //墨盒环境为空
+        MarkerDeveloperEmpty = 1114,
+        //墨盒粉筒缺失
         MarkerTonerCartridgeMissing = 1115,
 
-        //墨盒粉筒缺失
-        MediaPathMediaTrayMissing = 1301,
         //纸张传送盒丢失
-        MediaPathMediaTrayAlmostFull = 1302,
+        MediaPathMediaTrayMissing = 1301,
         //纸张传送盒快满了
+        MediaPathMediaTrayAlmostFull = 1302,
+        //纸张传送盒满了
         MediaPathMediaTrayFull = 1303,
 
-        //纸张传送盒满了
-        InterpreterMemoryIncrease = 1501,
         //解释器内存增加
+        InterpreterMemoryIncrease = 1501,
+        //解释器内存减少
         InterpreterMemoryDecrease = 1502,
         //添加解释器筒
         InterpreterCartridgeAdded = 1503,

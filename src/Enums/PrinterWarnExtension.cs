@@ -117,9 +117,7 @@ namespace GalbeNex.Business.Enums
                 case PrinterWarn.PrinterNMSReset:
                     return "打印机NMS重置";//505
                 case PrinterWarn.PrinterManualReset:
-                    // This text begins with a space. Any comparison or trimming of the returned
-                    // string will treat it differently from its neighbours.
-                    return " 打印机人工重启";//506
+                    return "打印机人工重启";//506
                 case PrinterWarn.PrinterReadyToPrint:
                     return "打印机准备打印";//507
 
@@ -142,8 +140,7 @@ namespace GalbeNex.Business.Enums
                 case PrinterWarn.InputMediaSupplyEmpty:
                     return "没纸了";//808
                 case PrinterWarn.InputMediaChangeRequest:
-                    // This text also begins with a space.
-                    return " 纸张改变请求";//809
+                    return "纸张改变请求";//809
                 case PrinterWarn.InputManualInputRequest:
                     return "纸张输入请求";//810
                 case PrinterWarn.InputTrayPositionFailure:
@@ -201,26 +198,26 @@ namespace GalbeNex.Business.Enums
                 case PrinterWarn.MarkerOpcLifeOver:
                     return "有机感光导体寿命过期";//1112
                 case PrinterWarn.MarkerDeveloperAlmostEmpty:
-                    return "墨盒像素导管坏了，不能用了";//1113
+                    return "墨盒环境几乎为空";//1113
                 case PrinterWarn.MarkerDeveloperEmpty:
-                    return "墨盒环境几乎为空";//1114
+                    return "墨盒环境为空";//1114
                 case PrinterWarn.MarkerTonerCartridgeMissing:
-                    return "墨盒环境为空";//1115
+                    return "墨盒粉筒缺失";//1115
 
                 // The 1301–1303 group covers the media path.
                 case PrinterWarn.MediaPathMediaTrayMissing:
-                    return "墨盒粉筒缺失";//1301
+                    return "纸张传送盒丢失";//1301
                 case PrinterWarn.MediaPathMediaTrayAlmostFull:
-                    return "纸张传送盒丢失";//1302
+                    return "纸张传送盒快满了";//1302
                 case PrinterWarn.MediaPathMediaTrayFull:
-                    return "纸张传送盒快满了";//1303
+                    return "纸张传送盒满了";//1303
 
                 // The 1501–1509 group covers interpreter events. 1508 has no member and returns
                 // "未知".
                 case PrinterWarn.InterpreterMemoryIncrease:
-                    return "纸张传送盒满了";//1501
+                    return "解释器内存增加";//1501
                 case PrinterWarn.InterpreterMemoryDecrease:
-                    return "解释器内存增加";//1502
+                    return "解释器内存减少";//1502
                 case PrinterWarn.InterpreterCartridgeAdded:
                     return "添加解释器筒";//1503
                 case PrinterWarn.InterpreterCartridgeDeleted:
