@@ -56,7 +56,7 @@ namespace GalbeNex.Business.Enums
                 case PrinterSuppliesType.CoronaWire:
                     return "电晕线";
                 case PrinterSuppliesType.FuserOilWick:
-                    return "保险丝";
+                    return "定影油芯";
                 case PrinterSuppliesType.CleanerUnit:
                     return "清洁单元";
                 case PrinterSuppliesType.FuserCleaningPad:
